@@ -5,7 +5,6 @@ using System.Windows.Input;
 using PELVOVANCareToolkit.APIs;
 using PELVOVANCareToolkit.App.AppCore;
 using PELVOVANCareToolkit.BaseClasses;
-using PELVOVANCareToolkit.Utilities.Logging;
 using PELVOVANCareToolkit.Metrics;
 
 namespace AboutPELVOVANHubPL.Model

@@ -1,4 +1,3 @@
-using PELVOVANCareToolkit.Utilities.Logging;
 using PELVOVANCareToolkit.BaseClasses;
 using System.ComponentModel.Composition;
 using System.Windows;
@@ -12,7 +11,7 @@ namespace AboutPELVOVANHubPL.ViewModel
     /// This class is used to provide properties for datatemplates.
     /// </summary>
     [Export]
-    class IntroductionViewModel : BaseViewModel
+    public class IntroductionViewModel : BaseViewModel
     {
         #region Properties
         public string FilterPluginTitle { get; set; }

@@ -32,7 +32,7 @@ namespace AboutPELVOVANHub.View.Hub
         /// after the constructor has run.
         /// </summary>
         [Import]
-        AboutPELVOVANHubViewModel ViewModel
+        IntroductionViewModel ViewModel
         {
             set
             {
