@@ -2,6 +2,7 @@
 using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
 using System.Diagnostics;
+using System.Reflection;
 using PELVOVANCareToolkit.APIs;
 
 namespace PELVOVANCareToolkit.APIs
@@ -27,17 +28,18 @@ namespace PELVOVANCareToolkit.APIs
     /// </summary>
     public class SystemInfomation
     {
+        public string ApplicationVersion { get; set; }
     }
 
     /// <summary>
-    /// The host's system-information service.
+    /// The host's system-information service: reads the running program.
     /// </summary>
     [Export(typeof(ISystemInfomation))]
     public class SystemInformationService : ISystemInfomation
     {
         public SystemInfomation GetSystemInformation()
         {
-            return new SystemInfomation();
+            return new SystemInfomation { ApplicationVersion = Assembly.GetEntryAssembly().GetName().Version.ToString() };
         }
     }
 }
