@@ -34,7 +34,7 @@ namespace ExampleHost
             help.Value.Initialize();
             MenuItem helpItem = new MenuItem
             {
-                Header = localization.GetLocalizedResource(LocalizationConstants.DynamicalStringResourceHubType, (string)help.Metadata["TextKey"]),
+                Header = localization.GetLocalizedResource(LocalizationConstants.DynamicalStringResourceHubType, (string)help.Metadata[nameof(HelpMenuExportAttribute.TextKey)]),
                 Command = help.Value.HelpItemCommand
             };
             help.Value.MenuItem = helpItem;
