@@ -54,14 +54,14 @@ namespace AboutPELVOVANHubPL.Model
         /// <summary>
         /// This method will launch web browser to see URLs
         /// </summary>
-        private void OnLaunchUrl(object paramter)
+        private void OnLaunchUrl(object parameter)
         {
             // Every exception is swallowed, so a failed log or launch never reaches the caller.
             try
             {
                 // A non-string parameter becomes null here. It is still logged, but no browser is
                 // started.
-                string strUrl = paramter as string;
+                string strUrl = parameter as string;
 
                 // Logged before the connection check, so every click is counted even when no
                 // browser opens.
