@@ -12,18 +12,18 @@ namespace AboutPELVOVANHubPL
 {
     /// <summary>
     /// Shared creation policy gives one instance per container, so every dialog opened from this
-    /// entry uses the same _si.
+    /// entry uses the same _systemInformation.
     /// </summary>
     [HelpMenuExport("", "01.3.1_MenuOption_8", 90, false)]
     [PartCreationPolicy(CreationPolicy.Shared)]
     public class VersionInfoHelpMenu : IHelpMenuItem
     {
-        private PELVOVANCareToolkit.APIs.ISystemInfomation _si;
+        private PELVOVANCareToolkit.APIs.ISystemInfomation _systemInformation;
 
         [ImportingConstructor]
-        public VersionInfoHelpMenu(ISystemInfomation si)
+        public VersionInfoHelpMenu(ISystemInfomation systemInformation)
         {
-            _si = si;
+            _systemInformation = systemInformation;
             // The command is wired in the constructor, so the menu entry works even if Initialize
             // is never called.
             this.HelpItemCommand = new DelegateCommand(NavigateToPage);
@@ -79,7 +79,7 @@ namespace AboutPELVOVANHubPL
         {
             // Setting Owner keeps the dialog above the main window, and ShowDialog blocks until
             // Button_Click closes it.
-            AboutPELVOVAN view = new AboutPELVOVAN(_si) { Owner = Application.Current.MainWindow };
+            AboutPELVOVAN view = new AboutPELVOVAN(_systemInformation) { Owner = Application.Current.MainWindow };
             view.ShowDialog();
         }
     }

@@ -13,12 +13,12 @@ namespace AboutPELVOVANHubPL.View
     {
         public PELVOVANCareToolkit.APIs.SystemInfomation SysInfoDetails { get; set; }
 
-        public AboutPELVOVAN(ISystemInfomation si)
+        public AboutPELVOVAN(ISystemInfomation systemInformation)
         {
             // Assigned before DataContext and InitializeComponent because the window raises no
             // change notification, so bindings only see values present when they are first
             // evaluated.
-            this.SysInfoDetails = si.GetSystemInformation();
+            this.SysInfoDetails = systemInformation.GetSystemInformation();
             this.DataContext = this;
             InitializeComponent();
         }
