@@ -50,7 +50,7 @@ namespace AboutPELVOVANHub.View.Hub
             InitializeComponent();
         }
 
-        #region IPlug-in Members
+        #region IPlugin Members
         public UIElement GetUIView()
         {
            return this;
