@@ -70,7 +70,6 @@ namespace AboutPELVOVANHubPL
         public void Initialize()
         {
             this.IsInitialized = true;
-            return;
         }
 
         #endregion
